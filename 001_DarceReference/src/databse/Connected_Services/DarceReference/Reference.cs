@@ -1,0 +1,87 @@
+namespace DarciKrve.DarceReference {
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class DarciClient : System.ServiceModel.ClientBase<IDarci>, IDarci {
+        public DarciClient() {
+        }
+
+        public DarciClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+
+        public DarciClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+
+        public DarciClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+
+        public DarciClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+
+        public string GetData(int value) {
+            return base.Channel.GetData(value);
+        }
+
+        public DarciKrveService.CompositeType GetDataUsingDataContract(DarciKrveService.CompositeType composite) {
+            return base.Channel.GetDataUsingDataContract(composite);
+        }
+
+        public DarciKrveService.Givers ZiskejDarce(string rc) {
+            return base.Channel.ZiskejDarce(rc);
+        }
+
+        public DarciKrveService.Givers NajdiDarce(int id) {
+            return base.Channel.NajdiDarce(id);
+        }
+
+        public bool UlozZmeny(DarciKrveService.Givers g) {
+            return base.Channel.UlozZmeny(g);
+        }
+
+        public DarciKrveService.Odbery[] ZobrazOdbery(int id, string sortOrder) {
+            return base.Channel.ZobrazOdbery(id, sortOrder);
+        }
+
+        public bool JeObjednan(int id) {
+            return base.Channel.JeObjednan(id);
+        }
+
+        public DarciKrveService.Objednavky Objednavka(int id) {
+            return base.Channel.Objednavka(id);
+        }
+
+        public string UlozObjednavku(DarciKrveService.Objednavky objednavka, int id) {
+            return base.Channel.UlozObjednavku(objednavka, id);
+        }
+
+        public bool ZrusObjednavku(int id) {
+            return base.Channel.ZrusObjednavku(id);
+        }
+
+        public bool ZkontrolujRC(long rodneCislo) {
+            return base.Channel.ZkontrolujRC(rodneCislo);
+        }
+    }
+}
+
+namespace DarciKrve.DarceReference {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="DarceReference.IDarci")]
+    public partial interface IDarci {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDarci/GetData", ReplyAction="http://tempuri.org/IDarci/GetDataResponse")]
+        string GetData(int value);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDarci/JeObjednan", ReplyAction="http://tempuri.org/IDarci/JeObjednanResponse")]
+        bool JeObjednan(int id);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDarci/ZrusObjednavku", ReplyAction="http://tempuri.org/IDarci/ZrusObjednavkuResponse")]
+        bool ZrusObjednavku(int id);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDarci/ZkontrolujRC", ReplyAction="http://tempuri.org/IDarci/ZkontrolujRCResponse")]
+        bool ZkontrolujRC(long rodneCislo);
+    }
+}
