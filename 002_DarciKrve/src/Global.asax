@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="DarciKrve.MvcApplication" Language="C#" %>
