@@ -52,14 +52,10 @@ namespace Stubs.PostgreSql
         public override MembershipUser CreateUser(string username, string password, string email, string passwordQuestion, string passwordAnswer, bool isApproved, object providerUserKey, out MembershipCreateStatus status)
         {
             username = (username ?? "").Trim();
-            if (username.Length == 0 || username.Length > 256 || username.Contains(","))
+            if (username.Length == 0)
                 status = MembershipCreateStatus.InvalidUserName;
             else if (!IsValidPassword(password))
                 status = MembershipCreateStatus.InvalidPassword;
-            else if (email != null && email.Length > 256)
-                status = MembershipCreateStatus.InvalidEmail;
-            else if (providerUserKey != null && !(providerUserKey is Guid))
-                status = MembershipCreateStatus.InvalidProviderUserKey;
             else if (Row("SELECT 1 FROM \"aspnet_Users\" WHERE \"ApplicationId\" = @p0 AND \"LoweredUserName\" = @p1", ApplicationId(), username.ToLowerInvariant()) != null)
                 status = MembershipCreateStatus.DuplicateUserName;
             else
@@ -124,7 +120,7 @@ namespace Stubs.PostgreSql
 
         bool IsValidPassword(string password)
         {
-            return password != null && password.Length >= MinRequiredPasswordLength && password.Length <= 128
+            return password != null && password.Length >= MinRequiredPasswordLength
                 && password.Count(c => !char.IsLetterOrDigit(c)) >= MinRequiredNonAlphanumericCharacters;
         }
 
