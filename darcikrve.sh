@@ -46,7 +46,7 @@ fastcgi() {
     }
     running nginx || nginx -p "$ROOT/" -c conf/nginx.conf
     for i in $(seq 120); do
-        curl -s -o /dev/null -m 60 "http://127.0.0.1:$4/$5" && return 0
+        curl -sf -o /dev/null -m 60 "http://127.0.0.1:$4/$5" && return 0
         sleep 1
     done
     echo "$1 nestartuje, viz $RUN/$1.log" >&2; return 1
