@@ -96,6 +96,19 @@ namespace DarciKrve.Tests
         }
 
         [Fact]
+        public void UlozObjednavku_odmitne_den_s_vice_nez_60_objednavkami()
+        {
+            var den = DateTime.Today.AddYears(5);
+            int plny = Db.NovyDarce(7001010008);
+            for (int i = 0; i < 61; i++)
+                NovaObjednavka(plny, den);
+            int id = Db.NovyDarce(7001010009, DateTime.Today.AddYears(-1));
+            Assert.Equal("Na vybraný den je již objednán dostatečný počet dárců",
+                         new Darci().UlozObjednavku(new Objednavky { DatumObjednavky = den }, id));
+            Assert.Equal(0L, PocetObjednavek(id));
+        }
+
+        [Fact]
         public void ZrusObjednavku_odstrani_objednavku()
         {
             int id = Db.NovyDarce(7001010006);
