@@ -19,7 +19,7 @@ install() {
 }
 
 build() {
-    dotnet build tests/DarciKrve.Tests/DarciKrve.Tests.csproj -nologo -v q -p:UseSharedCompilation=false -nodeReuse:false
+    dotnet build tests/DarciKrve.Tests/DarciKrve.Tests.csproj -nologo -v q -clp:NoSummary -p:UseSharedCompilation=false -nodeReuse:false
 }
 
 database() {
@@ -32,7 +32,7 @@ database() {
     su postgres -c "psql -q -tc \"SELECT 1 FROM pg_database WHERE datname = '$DB_NAME'\"" | grep -q 1 ||
         su postgres -c "psql -q -c 'CREATE DATABASE $DB_NAME OWNER $DB_USER'"
     for f in db/*.sql; do
-        PGPASSWORD=$DB_PASSWORD psql -q -v ON_ERROR_STOP=1 -h $DB_HOST -p $DB_PORT -U $DB_USER -d $DB_NAME -f "$f" >/dev/null
+        PGPASSWORD=$DB_PASSWORD PGOPTIONS="-c client_min_messages=warning" psql -q -v ON_ERROR_STOP=1 -h $DB_HOST -p $DB_PORT -U $DB_USER -d $DB_NAME -f "$f" >/dev/null
     done
 }
 
@@ -52,7 +52,7 @@ fastcgi() {
     echo "$1 nestartuje, viz $RUN/$1.log" >&2; return 1
 }
 
-start_service() { database; fastcgi service 003_Darcovstvi/src/DarciKrveService 9081 8081 Darci.svc; }
+start_service() { install; build; database; fastcgi service 003_Darcovstvi/src/DarciKrveService 9081 8081 Darci.svc; }
 start_web() { start_service; fastcgi web 002_DarciKrve/src 9080 8080; }
 
 stop() {
@@ -63,7 +63,7 @@ stop() {
 }
 
 tests() {
-    install; build; stop; start_web
+    stop; start_web
     local vysledek=0
     mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe \
         tests/DarciKrve.Tests/bin/DarciKrve.Tests.dll -noshadow -xml "$RUN/tests.xml" || vysledek=$?
