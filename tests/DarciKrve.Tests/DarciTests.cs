@@ -13,11 +13,6 @@ namespace DarciKrve.Tests
             Db.Scalar("INSERT INTO \"Objednavky\" (\"ID_darce\", \"DatumObjednavky\") VALUES (@p0, @p1)", id, datum);
         }
 
-        static long PocetObjednavek(int id)
-        {
-            return (long)Db.Scalar("SELECT COUNT(*) FROM \"Objednavky\" WHERE \"ID_darce\" = @p0", id);
-        }
-
         [Fact]
         public void GetData_a_GetDataUsingDataContract()
         {
@@ -88,7 +83,7 @@ namespace DarciKrve.Tests
             var sluzba = new Darci();
             Assert.Equal("Od Vašeho podledního odběru krve ještě neuplynula požadovaná doba",
                          sluzba.UlozObjednavku(new Objednavky { DatumObjednavky = odber.AddDays(89) }, id));
-            Assert.Equal(0L, PocetObjednavek(id));
+            Assert.Equal(0L, Db.PocetObjednavek(id));
 
             var datum = odber.AddDays(91);
             Assert.Equal("Vaše objednávka byla přijata na:", sluzba.UlozObjednavku(new Objednavky { DatumObjednavky = datum }, id));
@@ -105,7 +100,7 @@ namespace DarciKrve.Tests
             int id = Db.NovyDarce(7001010009, DateTime.Today.AddYears(-1));
             Assert.Equal("Na vybraný den je již objednán dostatečný počet dárců",
                          new Darci().UlozObjednavku(new Objednavky { DatumObjednavky = den }, id));
-            Assert.Equal(0L, PocetObjednavek(id));
+            Assert.Equal(0L, Db.PocetObjednavek(id));
         }
 
         [Fact]
@@ -114,7 +109,7 @@ namespace DarciKrve.Tests
             int id = Db.NovyDarce(7001010006);
             NovaObjednavka(id, DateTime.Today.AddDays(30));
             Assert.True(new Darci().ZrusObjednavku(id));
-            Assert.Equal(0L, PocetObjednavek(id));
+            Assert.Equal(0L, Db.PocetObjednavek(id));
             Assert.False(new Darci().ZrusObjednavku(id));
         }
 

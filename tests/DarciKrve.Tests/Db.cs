@@ -22,6 +22,11 @@ namespace DarciKrve.Tests
             }
         }
 
+        public static long PocetObjednavek(int idDarce)
+        {
+            return (long)Scalar("SELECT COUNT(*) FROM \"Objednavky\" WHERE \"ID_darce\" = @p0", idDarce);
+        }
+
         // Nový dárce s daným RC (staré záznamy s tímto RC se smažou); vrací ID_darce.
         public static int NovyDarce(long rc, params System.DateTime[] odbery)
         {

@@ -175,26 +175,25 @@ namespace DarciKrve.Tests
             var p = new Prohlizec();
             var dnes = DateTime.Today;
             int id = await PrihlasenyDarce(p, "t_w_objednavka", 7201010005, dnes.AddMonths(-1), dnes.AddMonths(-6));
-            Func<long> objednavky = () => (long)Db.Scalar("SELECT count(*) FROM \"Objednavky\" WHERE \"ID_darce\" = @p0", id);
             Func<DateTime, Dictionary<string, string>> datum = d => new Dictionary<string, string> { { "DatumObjednavky", d.ToString("yyyy-MM-dd") } };
 
             await p.Post("Darce/Order", datum(dnes.AddMonths(1)));
             Assert.Contains("Od Vašeho posledního odběru krve ještě neuplynula požadovaná doba.", p.Stranka);
-            Assert.Equal(0, objednavky());
+            Assert.Equal(0, Db.PocetObjednavek(id));
 
             var termin = dnes.AddMonths(4);
             await p.Post("Darce/Order", datum(termin));
             Assert.Equal("/Darce/Confirm", p.Adresa);
-            Assert.Equal(1, objednavky());
+            Assert.Equal(1, Db.PocetObjednavek(id));
             await p.Post("Darce/Order", datum(dnes.AddMonths(5)));
             Assert.Equal("/Darce/Reserved", p.Adresa);
-            Assert.Equal(1, objednavky());
+            Assert.Equal(1, Db.PocetObjednavek(id));
 
             await p.Get("Darce/Delete/" + id);
             Assert.Contains(termin.ToString("d. M. yyyy"), p.Stranka);
             await p.Post("Darce/Delete/" + id, p.Formular());
             Assert.Equal("/Darce/Cancel", p.Adresa);
-            Assert.Equal(0, objednavky());
+            Assert.Equal(0, Db.PocetObjednavek(id));
         }
 
         [Fact]
