@@ -177,6 +177,8 @@ namespace DarciKrve.Tests
             int id = await PrihlasenyDarce(p, "t_w_objednavka", 7201010005, dnes.AddMonths(-1), dnes.AddMonths(-6));
             Func<DateTime, Dictionary<string, string>> datum = d => new Dictionary<string, string> { { "DatumObjednavky", d.ToString("yyyy-MM-dd") } };
 
+            await p.Post("Darce/Order", datum(dnes.AddDays(-1)));
+            Assert.Contains("Nelze vytvořit objednávku v minulosti.", p.Stranka);
             await p.Post("Darce/Order", datum(dnes.AddMonths(1)));
             Assert.Contains("Od Vašeho posledního odběru krve ještě neuplynula požadovaná doba.", p.Stranka);
             Assert.Equal(0, Db.PocetObjednavek(id));

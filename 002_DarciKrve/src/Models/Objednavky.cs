@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace DarciKrve.Models
+{
+    // Pravidlo objednávky z 005_part (Models.Darce.Designer.cs); MVC ho spustí při vazbě modelu v DarceController.Order.
+    public partial class Objednavky : IValidatableObject
+    {
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            if (DatumObjednavky <= DateTime.Now)
+                yield return new ValidationResult("Nelze vytvořit objednávku v minulosti.");
+        }
+    }
+}
