@@ -17,6 +17,9 @@ namespace DarciKrve.Tests
             int id = Db.NovyDarce(rc, posledni.AddDays(-200), posledni);
             var klient = new DarciClient();
 
+            Assert.Equal(posledni, klient.ZobrazOdbery(id, null).First().DatumOdberu);
+            Assert.Equal(posledni, klient.ZobrazOdbery(id, "asc").Last().DatumOdberu);
+
             Assert.Equal("You entered: 5", klient.GetData(5));
             Assert.Equal("Hello Suffix", klient.GetDataUsingDataContract(new CompositeType()).StringValue);
             Assert.True(klient.ZkontrolujRC(rc));
@@ -30,9 +33,6 @@ namespace DarciKrve.Tests
             darce.Ulice = "Krátká 2";
             Assert.True(klient.UlozZmeny(darce));
             Assert.Equal("Krátká 2", klient.NajdiDarce(id).Ulice);
-
-            Assert.Equal(posledni, klient.ZobrazOdbery(id, null).First().DatumOdberu);
-            Assert.Equal(posledni, klient.ZobrazOdbery(id, "asc").Last().DatumOdberu);
 
             Assert.Equal("Od Vašeho podledního odběru krve ještě neuplynula požadovaná doba",
                 klient.UlozObjednavku(new Objednavky { DatumObjednavky = posledni.AddDays(30) }, id));

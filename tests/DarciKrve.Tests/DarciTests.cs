@@ -88,14 +88,18 @@ namespace DarciKrve.Tests
             var datum = odber.AddDays(91);
             Assert.Equal("Vaše objednávka byla přijata na:", sluzba.UlozObjednavku(new Objednavky { DatumObjednavky = datum }, id));
             Assert.Equal(datum, Db.Scalar("SELECT \"DatumObjednavky\" FROM \"Objednavky\" WHERE \"ID_darce\" = @p0", id));
+
+            int bezOdberu = Db.NovyDarce(7001010010);
+            Assert.Equal("Vaše objednávka byla přijata na:", sluzba.UlozObjednavku(new Objednavky { DatumObjednavky = datum }, bezOdberu));
+            Assert.Equal(1L, Db.PocetObjednavek(bezOdberu));
         }
 
         [Fact]
-        public void UlozObjednavku_odmitne_den_s_vice_nez_60_objednavkami()
+        public void UlozObjednavku_odmitne_den_s_60_objednavkami()
         {
             var den = DateTime.Today.AddYears(5);
             int plny = Db.NovyDarce(7001010008);
-            for (int i = 0; i < 61; i++)
+            for (int i = 0; i < 60; i++)
                 NovaObjednavka(plny, den);
             int id = Db.NovyDarce(7001010009, DateTime.Today.AddYears(-1));
             Assert.Equal("Na vybraný den je již objednán dostatečný počet dárců",

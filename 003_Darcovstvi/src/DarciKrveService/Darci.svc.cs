@@ -6,7 +6,7 @@ using System.ServiceModel;
 
 namespace DarciKrveService
 {
-    public class Darci : IDarci
+    public class Darci : IDarci, IDisposable
     {
         DarcovstviEntities _db = new DarcovstviEntities();
 
@@ -70,7 +70,7 @@ namespace DarciKrveService
             else
                 odbery = odbery.OrderBy(m => m.DatumOdberu);
 
-            return odbery;
+            return odbery.ToList();
         }
 
         public bool JeObjednan(int id)
@@ -81,7 +81,7 @@ namespace DarciKrveService
                 objednavka = _db.Objednavky.Where(m => m.ID_darce == id).First();   // select
                 vysledek = true;   
             }
-            catch {
+            catch (InvalidOperationException) {
                 vysledek = false; 
             }
             return vysledek;
@@ -103,14 +103,14 @@ namespace DarciKrveService
             DateTime poslOdber;
 
             //najde datum posledního odběru darce
-            poslOdber = _db.Odbery.Where(m => m.ID_darce == id).OrderByDescending(m => m.DatumOdberu).Select(m => m.DatumOdberu).First();
+            poslOdber = _db.Odbery.Where(m => m.ID_darce == id).OrderByDescending(m => m.DatumOdberu).Select(m => m.DatumOdberu).FirstOrDefault();
             
             // dárci na daný den
             var darceNaDen = (from m in _db.Objednavky
                               where m.DatumObjednavky == objednavka.DatumObjednavky
                               select m.ID_darce);
 
-            if (darceNaDen.Count() > maxMnozstvi) return ( "Na vybraný den je již objednán dostatečný počet dárců" ); // max 60 na den
+            if (darceNaDen.Count() >= maxMnozstvi) return ( "Na vybraný den je již objednán dostatečný počet dárců" ); // max 60 na den
 
             //vypočet požadovaného data posledního oběru
             double day = (double)poslOdber.ToOADate();
@@ -156,11 +156,16 @@ namespace DarciKrveService
                 darce = _db.Darci.Where(m => m.RodneCislo == rodneCislo).First(); // najde darce s příslušným RC
                 vysledek = true; // existuje RC
             }
-            catch
+            catch (InvalidOperationException)
             {
                 vysledek = false; // neexistuje RC
             }
             return vysledek;
+        }
+
+        public void Dispose()
+        {
+            _db.Dispose();
         }
     }
 }

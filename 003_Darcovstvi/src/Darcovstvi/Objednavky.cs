@@ -79,7 +79,7 @@ namespace DarciKrveService
 
         public System.Collections.Generic.IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
-            if(DatumObjednavky <= DateTime.Now)
+            if(DatumObjednavky < DateTime.Today)
                 yield return new ValidationResult("Nelze vytvořit objednávku v minulosti");
         }
     
