@@ -254,7 +254,7 @@ namespace DarciKrve.Models
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.DataAnnotations.StringLength(50)]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"^[a-z0-9_\+-]+(\.[a-z0-9_\+-]+)*@[a-z0-9-]+(\.[a-z0-9-]+)*\.([a-z]{2,4})$",ErrorMessage="Neplatná emailová adresa")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"^[a-zA-Z0-9_\+-]+(\.[a-zA-Z0-9_\+-]+)*@[a-zA-Z0-9-]+(\.[a-zA-Z0-9-]+)*\.([a-zA-Z]{2,4})$",ErrorMessage="Neplatná emailová adresa")]
         public global::System.String E_mail
         {
             get

@@ -278,9 +278,9 @@ namespace DarciKrveService {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?(\")(\"[^\"]+?\"@)|(([0-9a-z]((\\.(?!\\.))|[-!#\\$%&\'\\*\\+/=\\?\\^`\\{\\}\\|~\\w])" +
-            "*)(?<=[0-9a-z])@))(?(\\[)(\\[(\\d{1,3}\\.){3}\\d{1,3}\\])|(([0-9a-z][-\\w]*[0-9a-z]*" +
-            "\\.)+[a-z0-9]{2,4}))$", ErrorMessage="Nesprávný tvar emailové adresy")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?(\")(\"[^\"]+?\"@)|(([0-9a-zA-Z]((\\.(?!\\.))|[-!#\\$%&\'\\*\\+/=\\?\\^`\\{\\}\\|~\\w])" +
+            "*)(?<=[0-9a-zA-Z])@))(?(\\[)(\\[(\\d{1,3}\\.){3}\\d{1,3}\\])|(([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]*" +
+            "\\.)+[a-zA-Z0-9]{2,4}))$", ErrorMessage="Nesprávný tvar emailové adresy")]
         [global::System.ComponentModel.DataAnnotations.Required]
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

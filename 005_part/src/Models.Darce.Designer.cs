@@ -409,7 +409,7 @@ namespace DarciKrve.Models
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        [RegularExpression(@"^(?(\"")(\""[^\""]+?\""@)|(([0-9a-z]((\.(?!\.))|[-!#\$%&\'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z0-9]{2,4}))$", ErrorMessage="Nesprávný tvar emailové adresy")]
+        [RegularExpression(@"^(?(\"")(\""[^\""]+?\""@)|(([0-9a-zA-Z]((\.(?!\.))|[-!#\$%&\'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-zA-Z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-zA-Z][-\w]*[0-9a-zA-Z]*\.)+[a-zA-Z0-9]{2,4}))$", ErrorMessage="Nesprávný tvar emailové adresy")]
         public global::System.String E_mail
         {
             get
@@ -636,7 +636,7 @@ namespace DarciKrve.Models
 
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
-            if (DatumObjednavky <= DateTime.Now)
+            if (DatumObjednavky < DateTime.Today)
                 yield return new ValidationResult("Nelze vytvořit objednávku v minulosti.");
         }
 

@@ -163,10 +163,20 @@ namespace DarciKrve.Tests
 
             formular["PSC"] = "60200";
             formular["Mesto"] = "Brno";
+            formular["E_mail"] = "Jan.Novak@Example.CZ";
             await p.Post("Darce/Edit/" + id, formular);
             Assert.Equal("/Darce/Details", p.Adresa);
             Assert.Contains("60200 Brno", p.Stranka);
             Assert.Contains("Jan Novák", p.Stranka);
+            Assert.Contains("Jan.Novak@Example.CZ", p.Stranka);
+
+            // údaje jiného dárce se přihlášenému neukážou ani nepřepíšou
+            int cizi = Db.NovyDarce(7201010007);
+            await p.Get("Darce/Edit/" + cizi);
+            Assert.DoesNotContain("7201010007", p.Stranka);
+            formular["ID_darce"] = cizi.ToString();
+            await p.Post("Darce/Edit/" + cizi, formular);
+            Assert.Equal("11000 Praha", Db.Scalar("SELECT \"PSC\" || ' ' || \"Mesto\" FROM \"Darci\" WHERE \"ID_darce\" = @p0", cizi));
         }
 
         [Fact]
@@ -196,6 +206,14 @@ namespace DarciKrve.Tests
             await p.Post("Darce/Delete/" + id, p.Formular());
             Assert.Equal("/Darce/Cancel", p.Adresa);
             Assert.Equal(0, Db.PocetObjednavek(id));
+
+            // dárce bez odběrů se objedná také; jeho objednávku jiný dárce nevidí
+            var novy = new Prohlizec();
+            int idNovy = await PrihlasenyDarce(novy, "t_w_objednavka_novy", 7201010008);
+            await novy.Post("Darce/Order", datum(termin));
+            Assert.Equal("/Darce/Confirm", novy.Adresa);
+            await p.Get("Darce/Delete/" + idNovy);
+            Assert.DoesNotContain(termin.ToString("d. M. yyyy"), p.Stranka);
         }
 
         [Fact]

@@ -9,7 +9,7 @@ namespace DarciKrve.Models
     {
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
-            if (DatumObjednavky <= DateTime.Now)
+            if (DatumObjednavky < DateTime.Today)
                 yield return new ValidationResult("Nelze vytvořit objednávku v minulosti.");
         }
     }

@@ -58,8 +58,10 @@ namespace DarciKrve.Controllers
             {
                 if (!long.TryParse(model.RodneCislo, out rodneCislo))
                     ModelState.AddModelError("RodneCislo", "Rodné číslo musí být zadáno jako číslo bez lomítka.");
-                else if (!new DarceReference.DarciClient().ZkontrolujRC(rodneCislo))
-                    ModelState.AddModelError("RodneCislo", "Rodné číslo nepatří žádnému dárci krve.");
+                else
+                    using (var klient = new DarceReference.DarciClient())
+                        if (!klient.ZkontrolujRC(rodneCislo))
+                            ModelState.AddModelError("RodneCislo", "Rodné číslo nepatří žádnému dárci krve.");
             }
             if (ModelState.IsValid)
             {

@@ -37,7 +37,8 @@ namespace DarciKrve.Controllers
         /// <returns>Informace o dárci</returns>
         public ActionResult Edit(int id)
         {
-            var darce = _db.Darci.Where(m => m.ID_darce == id).First();
+            long cislo = long.Parse(System.Web.Security.Membership.GetUser(User.Identity.Name).Email);
+            var darce = _db.Darci.Where(m => m.ID_darce == id && m.RodneCislo == cislo).First();
             return View(darce);
         }
         /// <summary>
@@ -47,7 +48,8 @@ namespace DarciKrve.Controllers
         [HttpPost]
             public ActionResult Edit(Givers darce)
         {
-            var daneltemp = _db.Darci.Where(m => m.ID_darce==darce.ID_darce).First();
+            long cislo = long.Parse(System.Web.Security.Membership.GetUser(User.Identity.Name).Email);
+            var daneltemp = _db.Darci.Where(m => m.ID_darce==darce.ID_darce && m.RodneCislo == cislo).First();
             if (ModelState.IsValid)
             {
                 _db.ApplyCurrentValues(daneltemp.EntityKey.EntitySetName, darce);
@@ -78,7 +80,7 @@ namespace DarciKrve.Controllers
             var tempcislo = userstemp.Email;
             long cislo = long.Parse(tempcislo);
             int darce = _db.Darci.Where(m => m.RodneCislo == cislo).Select(m => m.ID_darce).First();
-            DateTime poslDatum =  _db.Odbery.Where(m => m.ID_darce == darce).OrderByDescending(m => m.DatumOdberu).Select(m => m.DatumOdberu).First();
+            DateTime poslDatum =  _db.Odbery.Where(m => m.ID_darce == darce).OrderByDescending(m => m.DatumOdberu).Select(m => m.DatumOdberu).FirstOrDefault();
             if (poslDatum.Year * 12 + poslDatum.Month + 3 >= objednavka.DatumObjednavky.Year * 12 + objednavka.DatumObjednavky.Month)
             {
                 ModelState.AddModelError("", "Od Vašeho posledního odběru krve ještě neuplynula požadovaná doba.");
@@ -88,7 +90,7 @@ namespace DarciKrve.Controllers
                 int iddarce = _db.Objednavky.Where(m => m.ID_darce == darce).Select(m => m.ID_objednavky).First();
                 return  RedirectToAction("Reserved");
             }
-            catch
+            catch (InvalidOperationException)
             {
                 if (!ModelState.IsValid)
                     return View();
@@ -115,7 +117,8 @@ namespace DarciKrve.Controllers
         /// <param name="id">Identifikační číslo dárce</param>
         public ActionResult Delete(int id)
         {
-            var objednavka = _db.Objednavky.Where(m => m.ID_darce == id).First();
+            long cislo = long.Parse(System.Web.Security.Membership.GetUser(User.Identity.Name).Email);
+            var objednavka = _db.Objednavky.Where(m => m.ID_darce == id && m.Darci.RodneCislo == cislo).First();
             return View(objednavka);
         }
         /// <summary>
@@ -154,6 +157,13 @@ namespace DarciKrve.Controllers
             var odbery = _db.Odbery.Where(m => m.ID_darce == darce);
 
             return View(odbery);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            _db.Dispose();
+            _data.Dispose();
+            base.Dispose(disposing);
         }
     }
 }
