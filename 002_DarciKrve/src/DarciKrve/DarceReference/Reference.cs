@@ -4,7 +4,7 @@ namespace DarciKrve.DarceReference {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="DarceReference.IDarci")]
-    public interface IDarci {
+    public partial interface IDarci {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDarci/GetData", ReplyAction="http://tempuri.org/IDarci/GetDataResponse")]
         string GetData(int value);
@@ -40,7 +40,7 @@ namespace DarciKrve.DarceReference {
         bool ZkontrolujRC(long rodneCislo);
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class DarciClient : System.ServiceModel.ClientBase<IDarci>, IDarci {
         
