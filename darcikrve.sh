@@ -52,7 +52,7 @@ fastcgi() {
     echo "$1 nestartuje, viz $RUN/$1.log" >&2; return 1
 }
 
-start_service() { install; build; database; fastcgi service 003_Darcovstvi/src/DarciKrveService 9081 8081 Darci.svc; }
+start_service() { install; build; database; fastcgi service DarciKrveService 9081 8081 Darci.svc; }
 start_web() { start_service; fastcgi web 002_DarciKrve/src 9080 8080; }
 
 stop() {
