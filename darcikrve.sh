@@ -53,7 +53,7 @@ fastcgi() {
 }
 
 start_service() { install; build; database; fastcgi service DarciKrveService 9081 8081 Darci.svc; }
-start_web() { start_service; fastcgi web 002_DarciKrve/src 9080 8080; }
+start_web() { start_service; fastcgi web DarciKrve 9080 8080; }
 
 stop() {
     for n in web service nginx; do

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace DarciKrve.Models
 {
-    // Pravidlo objednávky z 005_part (Models.Darce.Designer.cs); MVC ho spustí při vazbě modelu v DarceController.Order.
+    // Pravidlo objednávky z Darce.Designer.cs (jiná verze modelu mimo sestavení); MVC ho spustí při vazbě modelu v DarceController.Order.
     public partial class Objednavky : IValidatableObject
     {
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
