@@ -113,7 +113,7 @@ namespace DarciKrveService
             if (darceNaDen.Count() >= maxMnozstvi) return ( "Na vybraný den je již objednán dostatečný počet dárců" ); // max 60 na den
 
             //vypočet požadovaného data posledního oběru
-            double day = (double)poslOdber.ToOADate();
+            double day = poslOdber.ToOADate();
             day += minDobaMeziOdbery;
 
             if (day > objednavka.DatumObjednavky.ToOADate())

@@ -49,15 +49,15 @@ namespace DarciKrve.Controllers
             public ActionResult Edit(Givers darce)
         {
             long cislo = long.Parse(System.Web.Security.Membership.GetUser(User.Identity.Name).Email);
-            var daneltemp = _db.Darci.Where(m => m.ID_darce==darce.ID_darce && m.RodneCislo == cislo).First();
+            var ulozenyDarce = _db.Darci.Where(m => m.ID_darce==darce.ID_darce && m.RodneCislo == cislo).First();
             if (ModelState.IsValid)
             {
-                _db.ApplyCurrentValues(daneltemp.EntityKey.EntitySetName, darce);
+                _db.ApplyCurrentValues(ulozenyDarce.EntityKey.EntitySetName, darce);
                 _db.SaveChanges();
                 return RedirectToAction("Details");
             }
             else { 
-                return View(daneltemp);
+                return View(ulozenyDarce);
             }
         }
 
@@ -76,18 +76,16 @@ namespace DarciKrve.Controllers
         [HttpPost]
         public ActionResult Order([Bind(Exclude = "ID-objednavky")]Objednavky objednavka)
         {
-            var userstemp = System.Web.Security.Membership.GetUser(User.Identity.Name);
-            var tempcislo = userstemp.Email;
-            long cislo = long.Parse(tempcislo);
-            int darce = _db.Darci.Where(m => m.RodneCislo == cislo).Select(m => m.ID_darce).First();
-            DateTime poslDatum =  _db.Odbery.Where(m => m.ID_darce == darce).OrderByDescending(m => m.DatumOdberu).Select(m => m.DatumOdberu).FirstOrDefault();
+            long cislo = long.Parse(System.Web.Security.Membership.GetUser(User.Identity.Name).Email);
+            int idDarce = _db.Darci.Where(m => m.RodneCislo == cislo).Select(m => m.ID_darce).First();
+            DateTime poslDatum =  _db.Odbery.Where(m => m.ID_darce == idDarce).OrderByDescending(m => m.DatumOdberu).Select(m => m.DatumOdberu).FirstOrDefault();
             if (poslDatum.Year * 12 + poslDatum.Month + 3 >= objednavka.DatumObjednavky.Year * 12 + objednavka.DatumObjednavky.Month)
             {
                 ModelState.AddModelError("", "Od Vašeho posledního odběru krve ještě neuplynula požadovaná doba.");
             }
             try
             {
-                int iddarce = _db.Objednavky.Where(m => m.ID_darce == darce).Select(m => m.ID_objednavky).First();
+                int idObjednavky = _db.Objednavky.Where(m => m.ID_darce == idDarce).Select(m => m.ID_objednavky).First();
                 return  RedirectToAction("Reserved");
             }
             catch (InvalidOperationException)
@@ -95,7 +93,7 @@ namespace DarciKrve.Controllers
                 if (!ModelState.IsValid)
                     return View();
 
-                objednavka.ID_darce = darce;
+                objednavka.ID_darce = idDarce;
                 _db.AddToObjednavky(objednavka);
                 _db.SaveChanges();
                 return RedirectToAction("Confirm");
@@ -130,11 +128,9 @@ namespace DarciKrve.Controllers
         [HttpPost]
         public ActionResult Delete(Objednavky objednavka)
         {
-            var userstemp = System.Web.Security.Membership.GetUser(User.Identity.Name);
-            var tempcislo = userstemp.Email;
-            long cislo = long.Parse(tempcislo);
-            int darce = _db.Darci.Where(m => m.RodneCislo == cislo).Select(m => m.ID_darce).First();
-            var objedn = _db.Objednavky.Where(m => m.ID_darce == darce).First();
+            long cislo = long.Parse(System.Web.Security.Membership.GetUser(User.Identity.Name).Email);
+            int idDarce = _db.Darci.Where(m => m.RodneCislo == cislo).Select(m => m.ID_darce).First();
+            var objedn = _db.Objednavky.Where(m => m.ID_darce == idDarce).First();
             _db.DeleteObject(objedn);
                 _db.SaveChanges();
                 return RedirectToAction("Cancel");
@@ -150,11 +146,9 @@ namespace DarciKrve.Controllers
         /// </summary>
         public ActionResult Show()
         {
-            var userstemp = System.Web.Security.Membership.GetUser(User.Identity.Name);
-            var tempcislo = userstemp.Email;
-            long cislo = long.Parse(tempcislo);
-            int darce = _db.Darci.Where(m => m.RodneCislo == cislo).Select(m => m.ID_darce).First();
-            var odbery = _db.Odbery.Where(m => m.ID_darce == darce);
+            long cislo = long.Parse(System.Web.Security.Membership.GetUser(User.Identity.Name).Email);
+            int idDarce = _db.Darci.Where(m => m.RodneCislo == cislo).Select(m => m.ID_darce).First();
+            var odbery = _db.Odbery.Where(m => m.ID_darce == idDarce);
 
             return View(odbery);
         }
